@@ -15,8 +15,8 @@ namespace Galteto
         }
         public static AdView CustomBuild(this AdView ad)
         {
-            var adbuilderr = new AdRequest.Builder();
-            ad.LoadAd(adbuilderr.Build());
+            var builder = new AdRequest.Builder();
+            ad.LoadAd(builder.Build());
             return ad;
         }
         public static InterstitialAd ConstructFullPageAdd(Context con, string UnitID)
@@ -28,8 +28,8 @@ namespace Galteto
 
         public static InterstitialAd CustomBuild(this InterstitialAd ad)
         {
-            var adbuilderr = new AdRequest.Builder();
-            ad.LoadAd(adbuilderr.Build());
+            var builder = new AdRequest.Builder();
+            ad.LoadAd(builder.Build());
             return ad;
         }
 
